@@ -192,6 +192,13 @@ namespace Microsoft.Web.WebView2.Core
             }
         }
 
+        internal async Task<byte[]> CaptureAsync(int width, int height)
+        {
+            await CallAsync("Emulation.setDeviceMetricsOverride", new { width, height, deviceScaleFactor = 1, mobile = false });
+            var answer = await CallAsync("Page.captureScreenshot", new { format = "png" });
+            return answer.TryGetProperty("result", out var result) ? Convert.FromBase64String(result.GetProperty("data").GetString()) : null;
+        }
+
         internal void Close()
         {
             var ignored = CallAsync("Page.close", new { });

@@ -1,5 +1,5 @@
 // Stand-in for Microsoft.Web.WebView2.WinForms (Edge's WebView2 runtime is not on these machines):
-// a control whose page lives in headless Chromium; the control itself shows the page's address.
+// a control whose page lives in headless Chromium; the control shows a picture of the page each second.
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -16,6 +16,9 @@ namespace Microsoft.Web.WebView2.WinForms
 
     public class WebView2 : Control, ISupportInitialize
     {
+        readonly System.Windows.Forms.Timer frames = new System.Windows.Forms.Timer { Interval = 1000 };
+        Image frame;
+
         public bool AllowExternalDrop { get; set; }
         public CoreWebView2CreationProperties CreationProperties { get; set; }
         public Color DefaultBackgroundColor { get; set; } = Color.White;
@@ -48,8 +51,18 @@ namespace Microsoft.Web.WebView2.WinForms
             Action<Action> post = a => { if (ui == null) a(); else ui.Post(_ => a(), null); };
             var page = await (environment ?? await CoreWebView2Environment.CreateAsync()).CreatePageAsync(post);
             page.NavigationStarting += (s, e) => NavigationStarting?.Invoke(this, e);
-            page.NavigationCompleted += (s, e) => { Invalidate(); NavigationCompleted?.Invoke(this, e); };
+            page.NavigationCompleted += (s, e) => NavigationCompleted?.Invoke(this, e);
             CoreWebView2 = page;
+            frames.Tick += async (s, e) =>
+            {
+                var png = Width > 0 && Height > 0 ? await CoreWebView2.CaptureAsync(Width, Height) : null;
+                if (png != null)
+                {
+                    frame = Image.FromStream(new System.IO.MemoryStream(png));
+                    Invalidate();
+                }
+            };
+            frames.Start();
         }
 
         public Task<string> ExecuteScriptAsync(string script)
@@ -64,11 +77,15 @@ namespace Microsoft.Web.WebView2.WinForms
         protected override void OnPaint(PaintEventArgs e)
         {
             e.Graphics.Clear(DefaultBackgroundColor);
-            e.Graphics.DrawString(CoreWebView2?.Source ?? "", Font, Brushes.Black, 4, 4);
+            if (frame != null)
+            {
+                e.Graphics.DrawImage(frame, 0, 0);
+            }
         }
 
         protected override void Dispose(bool disposing)
         {
+            frames.Dispose();
             CoreWebView2?.Close();
             base.Dispose(disposing);
         }
