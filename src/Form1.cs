@@ -512,8 +512,7 @@ namespace IxriRia
             accu.SelectedIndex = 1;
             comboBox2.SelectedIndex = 0;
             scanDelayCombo.SelectedIndex = 0;
-            // total_trades starts at 8, two short of target_trades.
-            total_trades = 8;
+            total_trades = 0;
 
             string filePath = "License.lic";
             string lineToAdd = "RM=1,2";
@@ -1941,7 +1940,7 @@ namespace IxriRia
         /// A missing element makes the script return undefined, which arrives as the text null, so
         /// tradeTime then holds "null".
         /// </summary>
-        private async void ScrapeTimeFromWebView()
+        private async Task ScrapeTimeFromWebView()
         {
             try
             {
@@ -2219,8 +2218,49 @@ namespace IxriRia
             }
         }
 
+        /// <summary>
+        /// Counts each new result notice once: a notice icon that differs from lastGTI is a win or
+        /// a loss (its HTML with the JSON-escaped quotes removed), logged to the trace. While
+        /// auto-scanning, autoScan is started again for the next order.
+        /// </summary>
         private async void Trades_Tick(object sender, EventArgs e)
         {
+            try
+            {
+                string info = await GetTradesInfo();
+                if (info == null || info == lastGTI)
+                {
+                    return;
+                }
+                lastGTI = info;
+                info = info.Replace("\\\"", "");
+                bool won = tSucess(info);
+                if (!won && !tFailed(info))
+                {
+                    return;
+                }
+                if (won)
+                {
+                    successed_trades++;
+                    strade.Text = successed_trades.ToString();
+                }
+                else
+                {
+                    failed_trades++;
+                    ftrade.Text = failed_trades.ToString();
+                }
+                total_trades++;
+                ttrade.Text = total_trades.ToString();
+                await ScrapeTimeFromWebView();
+                TrackTrade(Pairs.Text, tradeTime, Operation, won ? "win" : "lose");
+                if (isAutoScan)
+                {
+                    autoScan.Start();
+                }
+            }
+            catch
+            {
+            }
         }
 
         private void mart_CheckedChanged(object sender, EventArgs e)
@@ -2889,14 +2929,14 @@ del /f /q ""%~f0""
             Console.WriteLine("Tracking started...");
         }
         /// <summary>
-        /// Nothing is written unless there is at least one win and at least one loss; for example,
-        /// 5 wins and 0 losses saves no file. The file goes next to the executable, named by local
-        /// time to the second. A second save within the same second overwrites the earlier file.
+        /// Nothing is written unless the trace holds at least one result. The file goes next to the
+        /// executable, named by local time to the second. A second save within the same second
+        /// overwrites the earlier file.
         /// </summary>
         private void StopAndSaveSession()
         {
             isTracking = false;
-            if ((winCount == 0) || (loseCount == 0) || (trackedTrades.Count == 0))
+            if (trackedTrades.Count == 0)
             {
                 return;
             }

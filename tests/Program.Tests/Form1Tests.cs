@@ -31,8 +31,11 @@ namespace Program.Tests
             }
             form = Ui.OpenForm1(File.ReadAllText("License.lic"));
             System.Threading.Thread.Sleep(1000);
+            string cleanup = Path.Combine(Path.GetTempPath(), "cleanup_lanverel.bat");
+            File.Delete(cleanup);
             Ui.Close(form);
             Assert.False(Ui.Said("Welcome to LanveRel"));
+            Assert.Contains("tasklist", File.ReadAllText(cleanup));
         }
 
         [Fact]
