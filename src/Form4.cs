@@ -234,7 +234,7 @@ namespace IxriRia
                                     TradeStat.ForeColor = Color.DarkCyan;
                                 }
                                 //candle hit rate ---------------------
-                                else if (candleHR.SelectedIndex == 0)
+                                else if (candleHR.SelectedIndex == 1)
                                 {
                                     Thread.Sleep(1000);
                                     Call();
@@ -243,7 +243,7 @@ namespace IxriRia
                                     endP.Text = usercov + " Trades done";
                                     TradeStat.ForeColor = Color.DarkCyan;
                                 }
-                                else if (candleHR.SelectedIndex == 0)
+                                else if (candleHR.SelectedIndex == 2)
                                 {
                                     Thread.Sleep(2000);
                                     Call();
@@ -265,7 +265,7 @@ namespace IxriRia
                                     endP.Text = usercov + " Trades done";
                                     TradeStat.ForeColor = Color.DarkCyan;
                                 }
-                                else if (candleHR.SelectedIndex == 0)
+                                else if (candleHR.SelectedIndex == 1)
                                 {
                                     Thread.Sleep(1000);
                                     Put();
@@ -275,7 +275,7 @@ namespace IxriRia
                                     TradeStat.ForeColor = Color.DarkCyan;
 
                                 }
-                                else if (candleHR.SelectedIndex == 0)
+                                else if (candleHR.SelectedIndex == 2)
                                 {
                                     Thread.Sleep(2000);
                                     Put();
@@ -321,7 +321,7 @@ namespace IxriRia
                                     TradeStat.ForeColor = Color.DarkCyan;
                                 }
                                 //candle hit rate ---------------------
-                                else if (candleHR.SelectedIndex == 0)
+                                else if (candleHR.SelectedIndex == 1)
                                 {
                                     Thread.Sleep(1000);
                                     Put();
@@ -330,7 +330,7 @@ namespace IxriRia
                                     endP.Text = usercov + " Trades done";
                                     TradeStat.ForeColor = Color.DarkCyan;
                                 }
-                                else if (candleHR.SelectedIndex == 0)
+                                else if (candleHR.SelectedIndex == 2)
                                 {
                                     Thread.Sleep(2000);
                                     Put();
@@ -354,7 +354,7 @@ namespace IxriRia
                                     endP.Text = usercov + " Trades done";
                                     TradeStat.ForeColor = Color.DarkCyan;
                                 }
-                                else if (candleHR.SelectedIndex == 0)
+                                else if (candleHR.SelectedIndex == 1)
                                 {
                                     Thread.Sleep(1000);
                                     Call();
@@ -364,7 +364,7 @@ namespace IxriRia
                                     TradeStat.ForeColor = Color.DarkCyan;
 
                                 }
-                                else if (candleHR.SelectedIndex == 0)
+                                else if (candleHR.SelectedIndex == 2)
                                 {
                                     Thread.Sleep(2000);
                                     Call();
@@ -417,7 +417,7 @@ namespace IxriRia
                                     TradeStat.ForeColor = Color.DarkCyan;
                                 }
                                 //candle hit rate ---------------------
-                                else if (candleHR.SelectedIndex == 0)
+                                else if (candleHR.SelectedIndex == 1)
                                 {
                                     Thread.Sleep(1000);
                                     Call();
@@ -426,7 +426,7 @@ namespace IxriRia
                                     endP.Text = usercov + " Trades done";
                                     TradeStat.ForeColor = Color.DarkCyan;
                                 }
-                                else if (candleHR.SelectedIndex == 0)
+                                else if (candleHR.SelectedIndex == 2)
                                 {
                                     Thread.Sleep(2000);
                                     Call();
@@ -448,7 +448,7 @@ namespace IxriRia
                                     endP.Text = usercov + " Trades done";
                                     TradeStat.ForeColor = Color.DarkCyan;
                                 }
-                                else if (candleHR.SelectedIndex == 0)
+                                else if (candleHR.SelectedIndex == 1)
                                 {
                                     Thread.Sleep(1000);
                                     Put();
@@ -458,7 +458,7 @@ namespace IxriRia
                                     TradeStat.ForeColor = Color.DarkCyan;
 
                                 }
-                                else if (candleHR.SelectedIndex == 0)
+                                else if (candleHR.SelectedIndex == 2)
                                 {
                                     Thread.Sleep(2000);
                                     Put();
@@ -499,7 +499,7 @@ namespace IxriRia
                                     TradeStat.ForeColor = Color.DarkCyan;
                                 }
                                 //candle hit rate ---------------------
-                                else if (candleHR.SelectedIndex == 0)
+                                else if (candleHR.SelectedIndex == 1)
                                 {
                                     Thread.Sleep(1000);
                                     Put();
@@ -508,7 +508,7 @@ namespace IxriRia
                                     endP.Text = usercov + " Trades done";
                                     TradeStat.ForeColor = Color.DarkCyan;
                                 }
-                                else if (candleHR.SelectedIndex == 0)
+                                else if (candleHR.SelectedIndex == 2)
                                 {
                                     Thread.Sleep(2000);
                                     Put();
@@ -532,7 +532,7 @@ namespace IxriRia
                                     endP.Text = usercov + " Trades done";
                                     TradeStat.ForeColor = Color.DarkCyan;
                                 }
-                                else if (candleHR.SelectedIndex == 0)
+                                else if (candleHR.SelectedIndex == 1)
                                 {
                                     Thread.Sleep(1000);
                                     Call();
@@ -542,7 +542,7 @@ namespace IxriRia
                                     TradeStat.ForeColor = Color.DarkCyan;
 
                                 }
-                                else if (candleHR.SelectedIndex == 0)
+                                else if (candleHR.SelectedIndex == 2)
                                 {
                                     Thread.Sleep(2000);
                                     Call();
@@ -593,7 +593,7 @@ namespace IxriRia
                                     TradeStat.ForeColor = Color.DarkCyan;
                                 }
                                 //candle hit rate ---------------------
-                                else if (candleHR.SelectedIndex == 0)
+                                else if (candleHR.SelectedIndex == 1)
                                 {
                                     Thread.Sleep(1000);
                                     Call();
@@ -602,7 +602,7 @@ namespace IxriRia
                                     endP.Text = usercov + " Trades done";
                                     TradeStat.ForeColor = Color.DarkCyan;
                                 }
-                                else if (candleHR.SelectedIndex == 0)
+                                else if (candleHR.SelectedIndex == 2)
                                 {
                                     Thread.Sleep(2000);
                                     Call();
@@ -624,7 +624,7 @@ namespace IxriRia
                                     endP.Text = usercov + " Trades done";
                                     TradeStat.ForeColor = Color.DarkCyan;
                                 }
-                                else if (candleHR.SelectedIndex == 0)
+                                else if (candleHR.SelectedIndex == 1)
                                 {
                                     Thread.Sleep(1000);
                                     Put();
@@ -634,7 +634,7 @@ namespace IxriRia
                                     TradeStat.ForeColor = Color.DarkCyan;
 
                                 }
-                                else if (candleHR.SelectedIndex == 0)
+                                else if (candleHR.SelectedIndex == 2)
                                 {
                                     Thread.Sleep(2000);
                                     Put();
@@ -674,7 +674,7 @@ namespace IxriRia
                                     TradeStat.ForeColor = Color.DarkCyan;
                                 }
                                 //candle hit rate ---------------------
-                                else if (candleHR.SelectedIndex == 0)
+                                else if (candleHR.SelectedIndex == 1)
                                 {
                                     Thread.Sleep(1000);
                                     Put();
@@ -683,7 +683,7 @@ namespace IxriRia
                                     endP.Text = usercov + " Trades done";
                                     TradeStat.ForeColor = Color.DarkCyan;
                                 }
-                                else if (candleHR.SelectedIndex == 0)
+                                else if (candleHR.SelectedIndex == 2)
                                 {
                                     Thread.Sleep(2000);
                                     Put();
@@ -705,7 +705,7 @@ namespace IxriRia
                                     endP.Text = usercov + " Trades done";
                                     TradeStat.ForeColor = Color.DarkCyan;
                                 }
-                                else if (candleHR.SelectedIndex == 0)
+                                else if (candleHR.SelectedIndex == 1)
                                 {
                                     Thread.Sleep(1000);
                                     Call();
@@ -715,7 +715,7 @@ namespace IxriRia
                                     TradeStat.ForeColor = Color.DarkCyan;
 
                                 }
-                                else if (candleHR.SelectedIndex == 0)
+                                else if (candleHR.SelectedIndex == 2)
                                 {
                                     Thread.Sleep(2000);
                                     Call();
