@@ -97,8 +97,8 @@ class Market
     public object View(string account) => new
     {
         now = Now, signedIn = SignedIn, email = Email, marketWatch = MarketWatch, ask = Ask, bid = Bid, expiry = Expiry,
-        pairs = Pairs.Select(p => new { name = p.Key, price = p.Value.Price, buy = p.Value.Buy, sell = p.Value.Sell, payout = p.Value.Payout }),
-        deals = Deals.Where(d => account == null || d.Account == account),
+        pairs = Pairs.Select(p => new { name = p.Key, price = p.Value.Price, buy = p.Value.Buy, sell = p.Value.Sell, payout = p.Value.Payout }).ToList(),
+        deals = Deals.Where(d => account == null || d.Account == account).ToList(),
     };
 
     /// <summary>
