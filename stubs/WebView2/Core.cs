@@ -199,6 +199,31 @@ namespace Microsoft.Web.WebView2.Core
             return answer.TryGetProperty("result", out var result) ? Convert.FromBase64String(result.GetProperty("data").GetString()) : null;
         }
 
+        /// <summary>
+        /// Hands a click or a typed character of the control on to the page.
+        /// </summary>
+        internal void Click(int x, int y)
+        {
+            foreach (var type in new[] { "mousePressed", "mouseReleased" })
+            {
+                var ignored = CallAsync("Input.dispatchMouseEvent", new { type, x, y, button = "left", clickCount = 1 });
+            }
+        }
+
+        internal void Type(char c)
+        {
+            if (c == '\r' || c == '\b')
+            {
+                string key = c == '\r' ? "Enter" : "Backspace";
+                var down = CallAsync("Input.dispatchKeyEvent", new { type = "keyDown", key, code = key, windowsVirtualKeyCode = (int)c, text = c == '\r' ? "\r" : "" });
+                var up = CallAsync("Input.dispatchKeyEvent", new { type = "keyUp", key, code = key, windowsVirtualKeyCode = (int)c });
+            }
+            else
+            {
+                var ignored = CallAsync("Input.insertText", new { text = c.ToString() });
+            }
+        }
+
         internal void Close()
         {
             var ignored = CallAsync("Page.close", new { });

@@ -1,5 +1,6 @@
 // Stand-in for Microsoft.Web.WebView2.WinForms (Edge's WebView2 runtime is not on these machines):
-// a control whose page lives in headless Chromium; the control shows a picture of the page each second.
+// a control whose page lives in headless Chromium; the control shows a picture of the page and hands
+// its clicks and typed characters on to the page.
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -16,7 +17,7 @@ namespace Microsoft.Web.WebView2.WinForms
 
     public class WebView2 : Control, ISupportInitialize
     {
-        readonly System.Windows.Forms.Timer frames = new System.Windows.Forms.Timer { Interval = 1000 };
+        readonly System.Windows.Forms.Timer frames = new System.Windows.Forms.Timer { Interval = 500 };
         Image frame;
 
         public bool AllowExternalDrop { get; set; }
@@ -72,6 +73,19 @@ namespace Microsoft.Web.WebView2.WinForms
                 throw new InvalidOperationException("The instance of CoreWebView2 is uninitialized.");
             }
             return CoreWebView2.ExecuteScriptAsync(script);
+        }
+
+        protected override void OnMouseClick(MouseEventArgs e)
+        {
+            Focus();
+            CoreWebView2?.Click(e.X, e.Y);
+            base.OnMouseClick(e);
+        }
+
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            CoreWebView2?.Type(e.KeyChar);
+            base.OnKeyPress(e);
         }
 
         protected override void OnPaint(PaintEventArgs e)
