@@ -28,8 +28,6 @@ namespace Program.Tests
             return form;
         }
 
-        static int Deals(string side = null) => Ui.State().GetProperty("deals").EnumerateArray().Count(d => side == null || d.GetProperty("side").GetString() == side);
-
         static void Check(Form1 form, string box) => Ui.Run(() => Ui.Get<CheckBox>(form, box).Checked = true);
 
         [Fact]
@@ -40,19 +38,19 @@ namespace Program.Tests
             {
                 Ui.Click(form, "button3");
                 Ui.Broker(new { buy = 97, sell = 3 });
-                Ui.WaitFor(() => Deals("put") == 1, what: "a put");
+                Ui.WaitFor(() => Ui.Deals("put") == 1, what: "a put");
                 Ui.Click(form, "button3");
                 Thread.Sleep(1500);
-                Assert.Equal(1, Deals());
+                Assert.Equal(1, Ui.Deals());
 
                 Ui.Broker(new { buy = 3, sell = 97 });
-                Ui.WaitFor(() => Deals("call") == 1, what: "a call");
+                Ui.WaitFor(() => Ui.Deals("call") == 1, what: "a call");
                 Check(form, "reMode");
                 Ui.Click(form, "button3");
                 Ui.Broker(new { buy = 96, sell = 4 });
-                Ui.WaitFor(() => Deals("call") == 2, what: "a reversed call");
+                Ui.WaitFor(() => Ui.Deals("call") == 2, what: "a reversed call");
                 Thread.Sleep(1000);
-                Assert.Equal(3, Deals());
+                Assert.Equal(3, Ui.Deals());
             }
             finally
             {
@@ -70,15 +68,15 @@ namespace Program.Tests
                 Ui.Click(form, "button4");
                 Ui.Broker(new { buy = 97, sell = 3 });
                 Thread.Sleep(1500);
-                Assert.Equal(0, Deals());
+                Assert.Equal(0, Ui.Deals());
 
                 Ui.Click(form, "button3");
-                Ui.WaitFor(() => Deals("put") == 1, what: "a put");
+                Ui.WaitFor(() => Ui.Deals("put") == 1, what: "a put");
                 Ui.Click(form, "button4");
                 Assert.Equal("NA", Ui.Text(form, "label8"));
                 Assert.Equal("0", Ui.Text(form, "label16"));
                 Ui.Click(form, "button3");
-                Ui.WaitFor(() => Deals("put") == 2, what: "the same reading to order again after the reset");
+                Ui.WaitFor(() => Ui.Deals("put") == 2, what: "the same reading to order again after the reset");
             }
             finally
             {
@@ -95,13 +93,13 @@ namespace Program.Tests
                 Check(form, "comp");
                 Ui.Click(form, "button3");
                 Ui.Broker(new { buy = 97, sell = 3 });
-                Ui.WaitFor(() => Deals("put") == 1, what: "a put");
+                Ui.WaitFor(() => Ui.Deals("put") == 1, what: "a put");
                 Ui.Broker(new { price = 0.9 });
                 Ui.WaitFor(() => Ui.Text(form, "label8") == "Trade success!", what: "the success");
                 Ui.WaitFor(() => Ui.Text(form, "strade") == "1" && Ui.Text(form, "ttrade") == "1", what: "the win to be counted");
-                Ui.WaitFor(() => Deals("put") == 2, what: "the compounding put");
+                Ui.WaitFor(() => Ui.Deals("put") == 2, what: "the compounding put");
                 Thread.Sleep(3000);
-                Assert.Equal(2, Deals());
+                Assert.Equal(2, Ui.Deals());
             }
             finally
             {
@@ -118,11 +116,11 @@ namespace Program.Tests
                 Check(form, "mart");
                 Ui.Click(form, "button3");
                 Ui.Broker(new { buy = 97, sell = 3 });
-                Ui.WaitFor(() => Deals("put") == 1, what: "a put");
+                Ui.WaitFor(() => Ui.Deals("put") == 1, what: "a put");
                 Ui.WaitFor(() => Ui.Text(form, "label8") == "Trade failed!", what: "the failure");
                 Ui.WaitFor(() => Ui.Text(form, "ftrade") == "1" && Ui.Text(form, "ttrade") == "1", what: "the loss to be counted");
-                Ui.WaitFor(() => Deals("call") > 0, what: "the martingale call");
-                Assert.Equal(1, Deals("put"));
+                Ui.WaitFor(() => Ui.Deals("call") > 0, what: "the martingale call");
+                Assert.Equal(1, Ui.Deals("put"));
             }
             finally
             {
@@ -143,7 +141,7 @@ namespace Program.Tests
                 market.Start();
                 Ui.Click(form, "AutoScanBtn");
                 Ui.WaitFor(() => Ui.Said("This pair is not good"), 150, "the verdict");
-                Assert.Equal(10, Deals());
+                Assert.Equal(10, Ui.Deals());
                 Ui.WaitFor(() => Ui.Said("Reset done") && Ui.Text(form, "ttrade") == "0", what: "the reset");
             }
             finally
@@ -203,7 +201,7 @@ namespace Program.Tests
                 Assert.Equal("Stop tracing", Ui.Text(form, "trace"));
                 Ui.Click(form, "button3");
                 Ui.Broker(new { buy = 97, sell = 3 });
-                Ui.WaitFor(() => Deals("put") == 1, what: "a put");
+                Ui.WaitFor(() => Ui.Deals("put") == 1, what: "a put");
                 Ui.Broker(new { price = 1.1 });
                 Ui.WaitFor(() => Ui.Text(form, "ftrade") == "1", what: "the loss to be counted");
                 Ui.Click(form, "trace");

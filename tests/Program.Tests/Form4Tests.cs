@@ -31,8 +31,6 @@ namespace Program.Tests
             Ui.WaitFor(() => Ui.Text(form, "label3") == ask && Ui.Text(form, "label4") == bid, what: "the depth");
         }
 
-        static int Deals(string side) => Ui.State().GetProperty("deals").EnumerateArray().Count(d => d.GetProperty("side").GetString() == side);
-
         [Fact]
         public void Track_puts_on_a_high_ask_calls_on_a_high_bid_and_reverse_swaps_on_each_candle_hit_rate()
         {
@@ -42,17 +40,17 @@ namespace Program.Tests
                 Ui.Run(() => Ui.Get<NumericUpDown>(form, "NoT").Value = 2);
                 Ui.Click(form, "button3");
                 Depth(form, "97", "50");
-                Ui.WaitFor(() => Deals("put") == 2, what: "two puts");
+                Ui.WaitFor(() => Ui.Deals("put") == 2, what: "two puts");
                 Depth(form, "50", "98");
                 Ui.Click(form, "button3");
-                Ui.WaitFor(() => Deals("call") == 2, what: "two calls");
+                Ui.WaitFor(() => Ui.Deals("call") == 2, what: "two calls");
 
                 Ui.Run(() => { Ui.Get<CheckBox>(form, "remode").Checked = true; Ui.Get<ComboBox>(form, "candleHR").SelectedIndex = 1; });
                 Depth(form, "99", "50");
                 Ui.Click(form, "button3");
-                Ui.WaitFor(() => Deals("call") == 4, what: "two reversed calls on Reliable");
+                Ui.WaitFor(() => Ui.Deals("call") == 4, what: "two reversed calls on Reliable");
                 Thread.Sleep(1000);
-                Assert.Equal(2, Deals("put"));
+                Assert.Equal(2, Ui.Deals("put"));
             }
             finally
             {
@@ -68,7 +66,7 @@ namespace Program.Tests
             {
                 Ui.Click(form, "button3");
                 Depth(form, "97", "50");
-                Ui.WaitFor(() => Deals("put") == 1, what: "a put");
+                Ui.WaitFor(() => Ui.Deals("put") == 1, what: "a put");
                 Depth(form, "50", "50");
                 Ui.Broker(new { price = 0.9 });
                 Ui.WaitFor(() => Ui.Text(form, "TradeStat") == "Trade's success!", what: "the success");
@@ -77,13 +75,13 @@ namespace Program.Tests
                 Ui.Run(() => Ui.Get<CheckBox>(form, "mart").Checked = true);
                 Ui.Click(form, "button3");
                 Depth(form, "97", "50");
-                Ui.WaitFor(() => Deals("put") == 2, what: "a second put");
+                Ui.WaitFor(() => Ui.Deals("put") == 2, what: "a second put");
                 Depth(form, "50", "50");
                 Ui.WaitFor(() => Ui.Text(form, "TradeStat") == "Trade's failed!", what: "the failure");
-                Ui.WaitFor(() => Deals("call") == 1, what: "the martingale call");
+                Ui.WaitFor(() => Ui.Deals("call") == 1, what: "the martingale call");
                 Assert.Equal(2, Ui.Run(() => Ui.Get<NumericUpDown>(form, "NoT").Value));
                 Thread.Sleep(1000);
-                Assert.Equal(1, Deals("call"));
+                Assert.Equal(1, Ui.Deals("call"));
             }
             finally
             {
@@ -101,7 +99,7 @@ namespace Program.Tests
                 Ui.Click(form, "button4");
                 Ui.Broker(new { ask = "97%" });
                 Thread.Sleep(1500);
-                Assert.Equal(0, Deals("put"));
+                Assert.Equal(0, Ui.Deals("put"));
                 Assert.True(Ui.Run(() => Ui.Get<Button>(form, "button3").Enabled));
                 Assert.Equal("NA", Ui.Text(form, "endP"));
             }

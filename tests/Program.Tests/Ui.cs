@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Net.Http;
 using System.Reflection;
 using System.Text;
@@ -35,7 +36,7 @@ namespace Program.Tests
                 var answer = new System.Windows.Forms.Timer { Interval = 200, Enabled = true };
                 answer.Tick += (s, e) =>
                 {
-                    foreach (Form box in new List<Form>(Application.OpenForms.Cast()))
+                    foreach (Form box in Application.OpenForms.Cast<Form>().ToList())
                     {
                         var text = box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                         if (text != null)
@@ -52,11 +53,6 @@ namespace Program.Tests
             thread.Start();
             ready.Wait();
             invoker = created;
-        }
-
-        static IEnumerable<Form> Cast(this FormCollection forms)
-        {
-            foreach (Form form in forms) yield return form;
         }
 
         public static T Run<T>(Func<T> action) => (T)invoker.Invoke(action);
@@ -116,5 +112,10 @@ namespace Program.Tests
         }
 
         public static JsonElement State() => JsonDocument.Parse(broker.GetStringAsync("/state").Result).RootElement;
+
+        /// <summary>
+        /// How many deals the stand-in holds, of one side or of both.
+        /// </summary>
+        public static int Deals(string side = null) => State().GetProperty("deals").EnumerateArray().Count(d => side == null || d.GetProperty("side").GetString() == side);
     }
 }
