@@ -2228,7 +2228,7 @@ namespace IxriRia
             try
             {
                 string info = await GetTradesInfo();
-                if (info == null || info == lastGTI)
+                if (info == lastGTI)
                 {
                     return;
                 }
