@@ -25,6 +25,3 @@ if [ -z "${DISPLAY:-}" ]; then
 else
   "${run[@]}"
 fi
-status=$?
-pkill -f "user-data-dir=$(dirname "$(mktemp -u)")/WebView2" 2>/dev/null
-exit $status

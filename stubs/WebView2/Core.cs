@@ -54,7 +54,9 @@ namespace Microsoft.Web.WebView2.Core
             {
                 if (processes.Count == 0)
                 {
-                    AppDomain.CurrentDomain.ProcessExit += (s, e) => { lock (processes) { processes.ForEach(p => { try { p.Kill(); } catch { } }); } };
+                    EventHandler end = (s, e) => { lock (processes) { processes.ForEach(p => { try { p.Kill(); } catch { } }); } };
+                    AppDomain.CurrentDomain.ProcessExit += end;
+                    AppDomain.CurrentDomain.DomainUnload += end;
                 }
                 processes.Add(process);
             }
