@@ -36,6 +36,9 @@ namespace Program.Tests
             var form = Ready();
             try
             {
+                var trades = Ui.Get<NumericUpDown>(form, "NoT");
+                Ui.Run(() => trades.Value = 0);
+                Assert.Equal(1, Ui.Run(() => trades.Value));
                 Ui.Click(form, "button3");
                 Ui.Broker(new { buy = 97, sell = 3 });
                 Ui.WaitFor(() => Ui.Deals("put") == 1, what: "a put");
