@@ -86,11 +86,23 @@ class Deal
 class Market
 {
     const string Names = "EUR/USD OTC,AUD/CAD OTC,AUD/CHF OTC,AUD/JPY OTC,AUD/NZD OTC,AUD/USD OTC,CAD/CHF OTC,CAD/JPY OTC,CHF/JPY OTC,EUR/CHF OTC,EUR/GBP OTC,EUR/JPY OTC,EUR/NZD OTC,GBP/AUD OTC,GBP/JPY OTC,NZD/JPY OTC,NZD/USD OTC,USD/CAD OTC,USD/CHF OTC,USD/JPY OTC,USD/RUB OTC,EUR/RUB OTC,CHF/NOK OTC,EUR/HUF OTC,USD/CNH OTC,EUR/TRY OTC,USD/INR OTC,USD/SGD OTC,USD/CLP OTC,USD/MYR OTC,USD/THB OTC,USD/VND OTC,USD/PKR OTC,USD/COP OTC,USD/EGP OTC,USD/PHP OTC,USD/MXN OTC,USD/DZD OTC,USD/ARS OTC,USD/IDR OTC,USD/BRL OTC,USD/BDT OTC,YER/USD OTC,LBP/USD OTC,TND/USD OTC,MAD/USD OTC,BHD/CNY OTC,AED/CNY OTC,SAR/CNY OTC,QAR/CNY OTC,OMR/CNY OTC,JOD/CNY OTC,EUR/USD,AUD/CAD,AUD/CHF,AUD/JPY,AUD/USD,CAD/CHF,CAD/JPY,CHF/JPY,EUR/AUD,EUR/CAD,EUR/CHF,EUR/GBP,EUR/JPY,GBP/AUD,GBP/CAD,GBP/CHF,GBP/JPY,GBP/USD,USD/CAD,USD/CHF,USD/JPY";
-    public Dictionary<string, Quote> Pairs = Names.Split(',').ToDictionary(n => n, n => new Quote());
-    public List<Deal> Deals = new();
-    public bool SignedIn, MarketWatch = true;
-    public string Email, Ask = "50%", Bid = "50%";
-    public int Expiry = 5;
+    public Dictionary<string, Quote> Pairs;
+    public List<Deal> Deals;
+    public bool SignedIn, MarketWatch;
+    public string Email, Ask, Bid;
+    public int Expiry;
+
+    public Market() => Reset();
+
+    /// <summary>
+    /// The market at start: no deals, nobody signed in, every pair at 1.00 with 50/50 sentiment.
+    /// </summary>
+    void Reset()
+    {
+        Pairs = Names.Split(',').ToDictionary(n => n, n => new Quote());
+        Deals = new();
+        (SignedIn, MarketWatch, Email, Ask, Bid, Expiry) = (false, true, null, "50%", "50%", 5);
+    }
 
     static long Now => DateTimeOffset.Now.ToUnixTimeMilliseconds();
 
@@ -129,9 +141,7 @@ class Market
     {
         if (change.Reset == true)
         {
-            Deals.Clear();
-            Pairs = Names.Split(',').ToDictionary(n => n, n => new Quote());
-            (SignedIn, MarketWatch, Email, Ask, Bid, Expiry) = (false, true, null, "50%", "50%", 5);
+            Reset();
         }
         var quote = Pairs[change.Pair ?? "EUR/USD OTC"];
         quote.Price = change.Price ?? quote.Price;

@@ -161,12 +161,7 @@ namespace Microsoft.Web.WebView2.Core
             switch (value.ValueKind)
             {
                 case JsonValueKind.String:
-                    json.Append('"');
-                    foreach (char c in value.GetString())
-                    {
-                        json.Append(c == '"' || c == '\\' ? "\\" + c : c < ' ' || c == '<' ? "\\u" + ((int)c).ToString("X4") : c.ToString());
-                    }
-                    json.Append('"');
+                    Write(value.GetString(), json);
                     break;
                 case JsonValueKind.Array:
                     json.Append('[');
@@ -182,7 +177,7 @@ namespace Microsoft.Web.WebView2.Core
                     foreach (var property in value.EnumerateObject())
                     {
                         if (json[json.Length - 1] != '{') json.Append(',');
-                        Write(JsonDocument.Parse(JsonSerializer.Serialize(property.Name)).RootElement, json);
+                        Write(property.Name, json);
                         json.Append(':');
                         Write(property.Value, json);
                     }
@@ -192,6 +187,16 @@ namespace Microsoft.Web.WebView2.Core
                     json.Append(value.GetRawText());
                     break;
             }
+        }
+
+        static void Write(string text, StringBuilder json)
+        {
+            json.Append('"');
+            foreach (char c in text)
+            {
+                json.Append(c == '"' || c == '\\' ? "\\" + c : c < ' ' || c == '<' ? "\\u" + ((int)c).ToString("X4") : c.ToString());
+            }
+            json.Append('"');
         }
 
         internal async Task<byte[]> CaptureAsync(int width, int height)

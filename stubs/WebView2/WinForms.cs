@@ -56,9 +56,12 @@ namespace Microsoft.Web.WebView2.WinForms
             CoreWebView2 = page;
             frames.Tick += async (s, e) =>
             {
-                var png = Width > 0 && Height > 0 ? await CoreWebView2.CaptureAsync(Width, Height) : null;
+                // A view placed outside its window, as Form1's second one is, is not pictured.
+                bool shown = Parent != null && Parent.ClientRectangle.IntersectsWith(Bounds);
+                var png = shown ? await CoreWebView2.CaptureAsync(Width, Height) : null;
                 if (png != null)
                 {
+                    frame?.Dispose();
                     frame = Image.FromStream(new System.IO.MemoryStream(png));
                     Invalidate();
                 }
