@@ -24,9 +24,11 @@ string pages = Path.Combine(AppContext.BaseDirectory, "pages");
 IResult Page(string name) => Results.Content(File.ReadAllText(Path.Combine(pages, name)), "text/html");
 
 app.MapGet("/en/login/", () => Page("login.html"));
-app.MapPost("/en/login/", (HttpRequest request) =>
+app.MapPost("/en/login/", async (HttpRequest request) =>
 {
     var form = request.Form;
+    // A sign-in takes longer than a page load, as on the broker's site.
+    await Task.Delay(500);
     lock (market)
     {
         if (string.IsNullOrEmpty(form["email"]) || string.IsNullOrEmpty(form["password"]))

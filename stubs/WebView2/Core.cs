@@ -130,6 +130,7 @@ namespace Microsoft.Web.WebView2.Core
             await socket.ConnectAsync(new Uri(url), CancellationToken.None);
             var receiving = Task.Run(ReceiveAsync);
             await CallAsync("Page.enable", new { });
+            await CallAsync("Network.enable", new { });
         }
 
         public void Navigate(string uri)
@@ -290,8 +291,9 @@ namespace Microsoft.Web.WebView2.Core
         }
 
         /// <summary>
-        /// Follows the main frame: a load that starts raises NavigationStarting, a committed document
-        /// sets Source, and the load event raises NavigationCompleted, all on the UI thread.
+        /// Follows the main frame: a load that starts, and each redirect of its document, raise
+        /// NavigationStarting, a committed document sets Source, and the load event raises
+        /// NavigationCompleted, all on the UI thread.
         /// </summary>
         void OnEvent(string method, JsonElement e)
         {
@@ -299,6 +301,10 @@ namespace Microsoft.Web.WebView2.Core
             {
                 case "Page.frameStartedLoading" when e.GetProperty("frameId").GetString() == frameId:
                     post(() => NavigationStarting?.Invoke(this, new CoreWebView2NavigationStartingEventArgs { Uri = Source }));
+                    break;
+                case "Network.requestWillBeSent" when e.TryGetProperty("redirectResponse", out _) && e.TryGetProperty("frameId", out var frameOf) && frameOf.GetString() == frameId && e.TryGetProperty("type", out var type) && type.GetString() == "Document":
+                    string uri = e.GetProperty("request").GetProperty("url").GetString();
+                    post(() => NavigationStarting?.Invoke(this, new CoreWebView2NavigationStartingEventArgs { Uri = uri }));
                     break;
                 case "Page.frameNavigated" when !e.GetProperty("frame").TryGetProperty("parentId", out _):
                     var frame = e.GetProperty("frame");

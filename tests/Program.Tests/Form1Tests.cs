@@ -58,6 +58,16 @@ namespace Program.Tests
                 Assert.Equal("trader@example.com", Ui.State().GetProperty("email").GetString());
                 Ui.WaitFor(() => Ui.Source(form, "webView22") == form.Real, what: "the second view back on Real");
                 Assert.False(Ui.Run(() => Ui.Get<TextBox>(form, "email_tbox").Enabled || Ui.Get<Button>(form, "button1").Enabled));
+
+                // A user signs in on the page itself: the redirect after the sign-in brings the second view to Real.
+                Ui.Broker(new { reset = true });
+                foreach (var view in new[] { "webView21", "webView22" })
+                {
+                    Ui.Run(() => Ui.Get<Microsoft.Web.WebView2.WinForms.WebView2>(form, view).CoreWebView2.Navigate(form.Login));
+                    Ui.WaitFor(() => Ui.Source(form, view) == form.Login, what: "the login page");
+                }
+                Ui.Script(form, "webView21", "email.value = 'user@example.com'; password.value = 'secret'; document.querySelector('button').click()");
+                Ui.WaitFor(() => Ui.Source(form, "webView22") == form.Real && Ui.Script(form, "webView22", "!!document.querySelector('.market-watch-panel')") == "true", what: "the market-watch panel of the Real page");
             }
             finally
             {
