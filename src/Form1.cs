@@ -3359,7 +3359,8 @@ del /f /q ""%~f0""
             try
             {
                 button6.Text = "Getting sure trade..";
-                // Setting this flag makes Track1_Tick only read values and place no band orders.
+                // Until the put is placed, this flag makes Track1_Tick only read values and place
+                // no band orders.
                 isGetSureRes = true;
                 if (num_of_loop_each >= 80)
                 {
@@ -3375,6 +3376,7 @@ del /f /q ""%~f0""
                         sn.Text = second_num_sell.ToString();
                         await Put();
                         GetSureResults.Stop();
+                        isGetSureRes = false;
                     }
                 }
                 else

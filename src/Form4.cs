@@ -817,14 +817,16 @@ namespace IxriRia
                     {
                         // isCurrentTradeFinished was just set true, so only autoTracking decides
                         // here. Task.Delay keeps the UI responsive for atDelay seconds (0 to 120,
-                        // default 10), but further Tradestatus ticks can start new reads during
-                        // the wait.
+                        // default 10); Tradestatus is stopped during the wait, so the same notice
+                        // is not read again before the follow-up below.
                         if (autoTracking.Checked && isCurrentTradeFinished)
                         {
                             GetDepthBid.Stop();
+                            Tradestatus.Stop();
                             endP.Text = "Getting ready...";
                             await Task.Delay(1000 * (int)atDelay.Value);
                             GetDepthBid.Start();
+                            Tradestatus.Start();
                             button3.Enabled = false;
                             NoT.Enabled = false;
                         }
@@ -892,9 +894,11 @@ namespace IxriRia
                         if (autoTracking.Checked && isCurrentTradeFinished)
                         {
                             GetDepthBid.Stop();
+                            Tradestatus.Stop();
                             endP.Text = "Getting ready...";
                             await Task.Delay(1000 * (int)atDelay.Value);
                             GetDepthBid.Start();
+                            Tradestatus.Start();
                             button3.Enabled = false;
                             NoT.Enabled = false;
                         }
@@ -1077,10 +1081,11 @@ namespace IxriRia
         }
 
         /// <summary>
-        /// Thread.Sleep blocks the UI thread for atDelay seconds, 10 by default. Clearing the flag
-        /// limits the restart to once per finished trade.
+        /// Waits atDelay seconds, 10 by default, with TrackingMode stopped so the wait runs once.
+        /// Clearing the flag limits the restart to once per finished trade; button4 clearing it
+        /// during the wait cancels the restart.
         /// </summary>
-        private void TrackingMode_Tick(object sender, EventArgs e)
+        private async void TrackingMode_Tick(object sender, EventArgs e)
         {
             try
             {
@@ -1088,7 +1093,13 @@ namespace IxriRia
                 if (autoTracking.Checked && isCurrentTradeFinished)
                 {
                     endP.Text = "Getting ready...";
-                    Thread.Sleep(1000 * (int)atDelay.Value);
+                    TrackingMode.Stop();
+                    await Task.Delay(1000 * (int)atDelay.Value);
+                    TrackingMode.Start();
+                    if (isCurrentTradeFinished == false)
+                    {
+                        return;
+                    }
                     GetDepthBid.Start();
                     Tradestatus.Start();
                     button3.Enabled = false;

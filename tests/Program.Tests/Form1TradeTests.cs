@@ -62,6 +62,29 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void Track_places_band_orders_again_once_the_sure_trade_timer_has_put()
+        {
+            var form = Ready();
+            try
+            {
+                Ui.Broker(new { buy = 15, sell = 85 });
+                Ui.Click(form, "button3");
+                // The hidden button6 starts GetSureResults; Track keeps its reading fresh.
+                Ui.Run(() => Ui.Get<System.Windows.Forms.Timer>(form, "GetSureResults").Start());
+                Ui.WaitFor(() => Ui.Text(form, "fn") == "85", what: "the first sure reading");
+                Ui.Broker(new { buy = 12, sell = 88 });
+                Ui.WaitFor(() => Ui.Deals("put") == 1, what: "the sure put");
+                Thread.Sleep(500);
+                Ui.Broker(new { buy = 97, sell = 3 });
+                Ui.WaitFor(() => Ui.Deals("put") == 2, what: "a band put after the sure trade");
+            }
+            finally
+            {
+                Ui.Close(form);
+            }
+        }
+
+        [Fact]
         public void Stop_tracking_stops_the_scan_and_resets_the_last_reading()
         {
             var form = Ready();

@@ -1,3 +1,4 @@
+using System.Diagnostics;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
@@ -82,6 +83,32 @@ namespace Program.Tests
                 Assert.Equal(2, Ui.Run(() => Ui.Get<NumericUpDown>(form, "NoT").Value));
                 Thread.Sleep(1000);
                 Assert.Equal(1, Ui.Deals("call"));
+
+                // Auto Tracking (off in the designer) waits atDelay seconds while the result
+                // notice stays on the page; one result still gives one follow-up.
+                Ui.Broker(new { reset = true, expiry = 2 });
+                Ui.WaitFor(() => Ui.Script(form, "webView21", "notices.innerHTML") == "\"\"", what: "the notices to clear");
+                Ui.Run(() => { Ui.Get<CheckBox>(form, "autoTracking").Checked = true; Ui.Get<NumericUpDown>(form, "atDelay").Value = 1; });
+                Ui.Click(form, "button3");
+                Depth(form, "97", "50");
+                Ui.WaitFor(() => Ui.Deals("put") == 2, what: "two puts");
+                Depth(form, "50", "50");
+                Ui.WaitFor(() => Ui.Deals("call") == 1, what: "the martingale call");
+                Thread.Sleep(3000);
+                Assert.Equal(1, Ui.Deals("call"));
+
+                Ui.Click(form, "button4");
+                Ui.Broker(new { reset = true, expiry = 2 });
+                Ui.WaitFor(() => Ui.Script(form, "webView21", "notices.innerHTML") == "\"\"", what: "the notices to clear");
+                Ui.Run(() => { Ui.Get<CheckBox>(form, "mart").Checked = false; Ui.Get<CheckBox>(form, "comp").Checked = true; });
+                Ui.Click(form, "button3");
+                Depth(form, "97", "50");
+                Ui.WaitFor(() => Ui.Deals("put") == 3, what: "three puts");
+                Depth(form, "50", "50");
+                Ui.Broker(new { price = 0.9 });
+                Ui.WaitFor(() => Ui.Deals("put") == 4, what: "the compounding put");
+                Thread.Sleep(3000);
+                Assert.Equal(4, Ui.Deals("put"));
             }
             finally
             {
@@ -102,6 +129,19 @@ namespace Program.Tests
                 Assert.Equal(0, Ui.Deals("put"));
                 Assert.True(Ui.Run(() => Ui.Get<Button>(form, "button3").Enabled));
                 Assert.Equal("NA", Ui.Text(form, "endP"));
+
+                // TrackingMode (started by nothing in the program) waits atDelay seconds after a
+                // batch without freezing the window, and Emergency during the wait holds.
+                Ui.Run(() => { Ui.Get<CheckBox>(form, "autoTracking").Checked = true; Ui.Get<NumericUpDown>(form, "atDelay").Value = 2; });
+                Ui.Click(form, "button3");
+                Ui.WaitFor(() => Ui.Deals("put") == 1, what: "a put");
+                Ui.Run(() => Ui.Get<System.Windows.Forms.Timer>(form, "TrackingMode").Start());
+                Thread.Sleep(500);
+                var clicked = Stopwatch.StartNew();
+                Ui.Click(form, "button4");
+                Assert.True(clicked.ElapsedMilliseconds < 1000, "the window froze");
+                Thread.Sleep(2500);
+                Assert.False(Ui.Run(() => Ui.Get<System.Windows.Forms.Timer>(form, "GetDepthBid").Enabled));
             }
             finally
             {
