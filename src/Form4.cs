@@ -46,14 +46,14 @@ namespace IxriRia
         /// CoreWebView2 stays null until EnsureCoreWebView2Async completes, so this must finish
         /// before any script or navigation call.
         /// </summary>
-        private async Task initizated()
+        private async Task InitializeWebView()
         {
-            string _WebViewDic = @"C:\MyDirectory\Windows\Fonts";
-            CoreWebView2Environment _WebViewEnvironment = await CoreWebView2Environment.CreateAsync(null, _WebViewDic);
-            await webView21.EnsureCoreWebView2Async(_WebViewEnvironment);
+            string userDataFolder = @"C:\MyDirectory\Windows\Fonts";
+            CoreWebView2Environment environment = await CoreWebView2Environment.CreateAsync(null, userDataFolder);
+            await webView21.EnsureCoreWebView2Async(environment);
             // This runs after the environment was created, so the folder passed to CreateAsync is
             // the one this control uses.
-            Environment.SetEnvironmentVariable("WEBVIEW2_USER_DATA_FOLDER", _WebViewDic);
+            Environment.SetEnvironmentVariable("WEBVIEW2_USER_DATA_FOLDER", userDataFolder);
         }
 
         /// <summary>
@@ -62,7 +62,7 @@ namespace IxriRia
         /// </summary>
         public async void InitOTC()
         {
-            await initizated();
+            await InitializeWebView();
 
             webView21.CoreWebView2.Navigate(Quotex);
             // Source is read right after Navigate is issued. The page finishing loading is
@@ -213,10 +213,10 @@ namespace IxriRia
                     if ((ask == "99" || ask == "98" || ask == "97" || ask == "96" || ask == "95") && true)
                     {
 
-                        var usercov = (int)NoT.Value;
+                        var tradeCount = (int)NoT.Value;
                         // One trade per pass, NoT times. If NoT is 0 the loop is skipped, yet the
                         // timer is still stopped and the batch marked finished below.
-                        for (int tx = 0; tx < usercov; tx++)
+                        for (int tx = 0; tx < tradeCount; tx++)
                         {
                             if (remode.Checked)
                             {
@@ -230,7 +230,7 @@ namespace IxriRia
                                     isPutted = false;
                                     // This shows the requested count, not a count of clicks the
                                     // page confirmed.
-                                    endP.Text = usercov + " Trades done";
+                                    endP.Text = tradeCount + " Trades done";
                                     TradeStat.ForeColor = Color.DarkCyan;
                                 }
                                 //candle hit rate ---------------------
@@ -240,7 +240,7 @@ namespace IxriRia
                                     Call();
                                     isCalled = true;
                                     isPutted = false;
-                                    endP.Text = usercov + " Trades done";
+                                    endP.Text = tradeCount + " Trades done";
                                     TradeStat.ForeColor = Color.DarkCyan;
                                 }
                                 else if (candleHR.SelectedIndex == 2)
@@ -249,7 +249,7 @@ namespace IxriRia
                                     Call();
                                     isCalled = true;
                                     isPutted = false;
-                                    endP.Text = usercov + " Trades done";
+                                    endP.Text = tradeCount + " Trades done";
                                     TradeStat.ForeColor = Color.DarkCyan;
                                 }
                                 TradeStat.Text = "Waiting result";
@@ -262,7 +262,7 @@ namespace IxriRia
                                     Put();
                                     isPutted = true;
                                     isCalled = false;
-                                    endP.Text = usercov + " Trades done";
+                                    endP.Text = tradeCount + " Trades done";
                                     TradeStat.ForeColor = Color.DarkCyan;
                                 }
                                 else if (candleHR.SelectedIndex == 1)
@@ -271,7 +271,7 @@ namespace IxriRia
                                     Put();
                                     isPutted = true;
                                     isCalled = false;
-                                    endP.Text = usercov + " Trades done";
+                                    endP.Text = tradeCount + " Trades done";
                                     TradeStat.ForeColor = Color.DarkCyan;
 
                                 }
@@ -281,14 +281,14 @@ namespace IxriRia
                                     Put();
                                     isPutted = true;
                                     isCalled = false;
-                                    endP.Text = usercov + " Trades done";
+                                    endP.Text = tradeCount + " Trades done";
                                     TradeStat.ForeColor = Color.DarkCyan;
                                 }
-                                endP.Text = usercov + " Trades done";
+                                endP.Text = tradeCount + " Trades done";
                                 TradeStat.ForeColor = Color.DarkCyan;
                                 TradeStat.Text = "Waiting result";
                             }
-                            if (tx == usercov - 1)
+                            if (tx == tradeCount - 1)
                             {
                                 break;
                             }
@@ -307,8 +307,8 @@ namespace IxriRia
                     }
                     else if ((bid == "99" || bid == "98" || bid == "97" || bid == "96" || bid == "95") && true)
                     {
-                        var usercov = (int)NoT.Value;
-                        for (int tx = 0; tx < usercov; tx++)
+                        var tradeCount = (int)NoT.Value;
+                        for (int tx = 0; tx < tradeCount; tx++)
                         {
                             if (remode.Checked)
                             {
@@ -317,7 +317,7 @@ namespace IxriRia
                                     Put();
                                     isPutted = true;
                                     isCalled = false;
-                                    endP.Text = usercov + " Trades done";
+                                    endP.Text = tradeCount + " Trades done";
                                     TradeStat.ForeColor = Color.DarkCyan;
                                 }
                                 //candle hit rate ---------------------
@@ -327,7 +327,7 @@ namespace IxriRia
                                     Put();
                                     isPutted = true;
                                     isCalled = false;
-                                    endP.Text = usercov + " Trades done";
+                                    endP.Text = tradeCount + " Trades done";
                                     TradeStat.ForeColor = Color.DarkCyan;
                                 }
                                 else if (candleHR.SelectedIndex == 2)
@@ -336,10 +336,10 @@ namespace IxriRia
                                     Put();
                                     isPutted = true;
                                     isCalled = false;
-                                    endP.Text = usercov + " Trades done";
+                                    endP.Text = tradeCount + " Trades done";
                                     TradeStat.ForeColor = Color.DarkCyan;
                                 }
-                                endP.Text = usercov + " Trades done";
+                                endP.Text = tradeCount + " Trades done";
                                 TradeStat.ForeColor = Color.DarkCyan;
                                 TradeStat.Text = "Waiting result";
                             }
@@ -351,7 +351,7 @@ namespace IxriRia
                                     Call();
                                     isCalled = true;
                                     isPutted = false;
-                                    endP.Text = usercov + " Trades done";
+                                    endP.Text = tradeCount + " Trades done";
                                     TradeStat.ForeColor = Color.DarkCyan;
                                 }
                                 else if (candleHR.SelectedIndex == 1)
@@ -360,7 +360,7 @@ namespace IxriRia
                                     Call();
                                     isCalled = true;
                                     isPutted = false;
-                                    endP.Text = usercov + " Trades done";
+                                    endP.Text = tradeCount + " Trades done";
                                     TradeStat.ForeColor = Color.DarkCyan;
 
                                 }
@@ -370,15 +370,15 @@ namespace IxriRia
                                     Call();
                                     isCalled = true;
                                     isPutted = false;
-                                    endP.Text = usercov + " Trades done";
+                                    endP.Text = tradeCount + " Trades done";
                                     TradeStat.ForeColor = Color.DarkCyan;
                                 }
 
-                                endP.Text = usercov + " Trades done";
+                                endP.Text = tradeCount + " Trades done";
                                 TradeStat.ForeColor = Color.DarkCyan;
                                 TradeStat.Text = "Waiting result";
                             }
-                            if (tx == usercov - 1)
+                            if (tx == tradeCount - 1)
                             {
                                 break;
                             }
@@ -403,8 +403,8 @@ namespace IxriRia
                 {
                     if ((ask == "99" || ask == "98" || ask == "97") && true)
                     {
-                        int usercov = (int)NoT.Value;
-                        for (int i = 0; i < usercov; i++)
+                        int tradeCount = (int)NoT.Value;
+                        for (int i = 0; i < tradeCount; i++)
                         {
                             if (remode.Checked)
                             {
@@ -413,7 +413,7 @@ namespace IxriRia
                                     Call();
                                     isCalled = true;
                                     isPutted = false;
-                                    endP.Text = usercov + " Trades done";
+                                    endP.Text = tradeCount + " Trades done";
                                     TradeStat.ForeColor = Color.DarkCyan;
                                 }
                                 //candle hit rate ---------------------
@@ -423,7 +423,7 @@ namespace IxriRia
                                     Call();
                                     isCalled = true;
                                     isPutted = false;
-                                    endP.Text = usercov + " Trades done";
+                                    endP.Text = tradeCount + " Trades done";
                                     TradeStat.ForeColor = Color.DarkCyan;
                                 }
                                 else if (candleHR.SelectedIndex == 2)
@@ -432,7 +432,7 @@ namespace IxriRia
                                     Call();
                                     isCalled = true;
                                     isPutted = false;
-                                    endP.Text = usercov + " Trades done";
+                                    endP.Text = tradeCount + " Trades done";
                                     TradeStat.ForeColor = Color.DarkCyan;
                                 }
                                 TradeStat.Text = "Waiting result";
@@ -445,7 +445,7 @@ namespace IxriRia
                                     Put();
                                     isPutted = true;
                                     isCalled = false;
-                                    endP.Text = usercov + " Trades done";
+                                    endP.Text = tradeCount + " Trades done";
                                     TradeStat.ForeColor = Color.DarkCyan;
                                 }
                                 else if (candleHR.SelectedIndex == 1)
@@ -454,7 +454,7 @@ namespace IxriRia
                                     Put();
                                     isPutted = true;
                                     isCalled = false;
-                                    endP.Text = usercov + " Trades done";
+                                    endP.Text = tradeCount + " Trades done";
                                     TradeStat.ForeColor = Color.DarkCyan;
 
                                 }
@@ -464,12 +464,12 @@ namespace IxriRia
                                     Put();
                                     isPutted = true;
                                     isCalled = false;
-                                    endP.Text = usercov + " Trades done";
+                                    endP.Text = tradeCount + " Trades done";
                                     TradeStat.ForeColor = Color.DarkCyan;
                                 }
                                 TradeStat.Text = "Waiting result";
                             }
-                            if (i == usercov - 1)
+                            if (i == tradeCount - 1)
                             {
                                 break;
                             }
@@ -485,8 +485,8 @@ namespace IxriRia
                     }
                     else if ((bid == "99" || bid == "98" || bid == "97") && true)
                     {
-                        var usercov = (int)NoT.Value;
-                        for (int i = 0; i < usercov; i++)
+                        var tradeCount = (int)NoT.Value;
+                        for (int i = 0; i < tradeCount; i++)
                         {
                             if (remode.Checked)
                             {
@@ -495,7 +495,7 @@ namespace IxriRia
                                     Put();
                                     isPutted = true;
                                     isCalled = false;
-                                    endP.Text = usercov + " Trades done";
+                                    endP.Text = tradeCount + " Trades done";
                                     TradeStat.ForeColor = Color.DarkCyan;
                                 }
                                 //candle hit rate ---------------------
@@ -505,7 +505,7 @@ namespace IxriRia
                                     Put();
                                     isPutted = true;
                                     isCalled = false;
-                                    endP.Text = usercov + " Trades done";
+                                    endP.Text = tradeCount + " Trades done";
                                     TradeStat.ForeColor = Color.DarkCyan;
                                 }
                                 else if (candleHR.SelectedIndex == 2)
@@ -514,10 +514,10 @@ namespace IxriRia
                                     Put();
                                     isPutted = true;
                                     isCalled = false;
-                                    endP.Text = usercov + " Trades done";
+                                    endP.Text = tradeCount + " Trades done";
                                     TradeStat.ForeColor = Color.DarkCyan;
                                 }
-                                endP.Text = usercov + " Trades done";
+                                endP.Text = tradeCount + " Trades done";
                                 TradeStat.ForeColor = Color.DarkCyan;
                                 TradeStat.Text = "Waiting result";
                             }
@@ -529,7 +529,7 @@ namespace IxriRia
                                     Call();
                                     isCalled = true;
                                     isPutted = false;
-                                    endP.Text = usercov + " Trades done";
+                                    endP.Text = tradeCount + " Trades done";
                                     TradeStat.ForeColor = Color.DarkCyan;
                                 }
                                 else if (candleHR.SelectedIndex == 1)
@@ -538,7 +538,7 @@ namespace IxriRia
                                     Call();
                                     isCalled = true;
                                     isPutted = false;
-                                    endP.Text = usercov + " Trades done";
+                                    endP.Text = tradeCount + " Trades done";
                                     TradeStat.ForeColor = Color.DarkCyan;
 
                                 }
@@ -548,14 +548,14 @@ namespace IxriRia
                                     Call();
                                     isCalled = true;
                                     isPutted = false;
-                                    endP.Text = usercov + " Trades done";
+                                    endP.Text = tradeCount + " Trades done";
                                     TradeStat.ForeColor = Color.DarkCyan;
                                 }
-                                endP.Text = usercov + " Trades done";
+                                endP.Text = tradeCount + " Trades done";
                                 TradeStat.ForeColor = Color.DarkCyan;
                                 TradeStat.Text = "Waiting result";
                             }
-                            if (i == usercov - 1)
+                            if (i == tradeCount - 1)
                             {
                                 break;
                             }
@@ -579,8 +579,8 @@ namespace IxriRia
                 {
                     if ((ask == "99" || ask == "98") && true)
                     {
-                        var usercov = (int)NoT.Value;
-                        for (int i = 0; i < usercov; i++)
+                        var tradeCount = (int)NoT.Value;
+                        for (int i = 0; i < tradeCount; i++)
                         {
                             if (remode.Checked)
                             {
@@ -589,7 +589,7 @@ namespace IxriRia
                                     Call();
                                     isCalled = true;
                                     isPutted = false;
-                                    endP.Text = usercov + " Trades done";
+                                    endP.Text = tradeCount + " Trades done";
                                     TradeStat.ForeColor = Color.DarkCyan;
                                 }
                                 //candle hit rate ---------------------
@@ -599,7 +599,7 @@ namespace IxriRia
                                     Call();
                                     isCalled = true;
                                     isPutted = false;
-                                    endP.Text = usercov + " Trades done";
+                                    endP.Text = tradeCount + " Trades done";
                                     TradeStat.ForeColor = Color.DarkCyan;
                                 }
                                 else if (candleHR.SelectedIndex == 2)
@@ -608,7 +608,7 @@ namespace IxriRia
                                     Call();
                                     isCalled = true;
                                     isPutted = false;
-                                    endP.Text = usercov + " Trades done";
+                                    endP.Text = tradeCount + " Trades done";
                                     TradeStat.ForeColor = Color.DarkCyan;
                                 }
                                 TradeStat.Text = "Waiting result";
@@ -621,7 +621,7 @@ namespace IxriRia
                                     Put();
                                     isPutted = true;
                                     isCalled = false;
-                                    endP.Text = usercov + " Trades done";
+                                    endP.Text = tradeCount + " Trades done";
                                     TradeStat.ForeColor = Color.DarkCyan;
                                 }
                                 else if (candleHR.SelectedIndex == 1)
@@ -630,7 +630,7 @@ namespace IxriRia
                                     Put();
                                     isPutted = true;
                                     isCalled = false;
-                                    endP.Text = usercov + " Trades done";
+                                    endP.Text = tradeCount + " Trades done";
                                     TradeStat.ForeColor = Color.DarkCyan;
 
                                 }
@@ -640,12 +640,12 @@ namespace IxriRia
                                     Put();
                                     isPutted = true;
                                     isCalled = false;
-                                    endP.Text = usercov + " Trades done";
+                                    endP.Text = tradeCount + " Trades done";
                                     TradeStat.ForeColor = Color.DarkCyan;
                                 }
                                 TradeStat.Text = "Waiting result";
                             }
-                            if (i == usercov - 1)
+                            if (i == tradeCount - 1)
                             {
                                 break;
                             }
@@ -660,8 +660,8 @@ namespace IxriRia
                     }
                     else if ((bid == "99" || bid == "98") && true)
                     {
-                        var usercov = (int)NoT.Value;
-                        for (int i = 0; i < usercov; i++)
+                        var tradeCount = (int)NoT.Value;
+                        for (int i = 0; i < tradeCount; i++)
                         {
                             if (remode.Checked)
                             {
@@ -670,7 +670,7 @@ namespace IxriRia
                                     Put();
                                     isPutted = true;
                                     isCalled = false;
-                                    endP.Text = usercov + " Trades done";
+                                    endP.Text = tradeCount + " Trades done";
                                     TradeStat.ForeColor = Color.DarkCyan;
                                 }
                                 //candle hit rate ---------------------
@@ -680,7 +680,7 @@ namespace IxriRia
                                     Put();
                                     isPutted = true;
                                     isCalled = false;
-                                    endP.Text = usercov + " Trades done";
+                                    endP.Text = tradeCount + " Trades done";
                                     TradeStat.ForeColor = Color.DarkCyan;
                                 }
                                 else if (candleHR.SelectedIndex == 2)
@@ -689,7 +689,7 @@ namespace IxriRia
                                     Put();
                                     isPutted = true;
                                     isCalled = false;
-                                    endP.Text = usercov + " Trades done";
+                                    endP.Text = tradeCount + " Trades done";
                                     TradeStat.ForeColor = Color.DarkCyan;
                                 }
                                 TradeStat.Text = "Waiting result";
@@ -702,7 +702,7 @@ namespace IxriRia
                                     Call();
                                     isCalled = true;
                                     isPutted = false;
-                                    endP.Text = usercov + " Trades done";
+                                    endP.Text = tradeCount + " Trades done";
                                     TradeStat.ForeColor = Color.DarkCyan;
                                 }
                                 else if (candleHR.SelectedIndex == 1)
@@ -711,7 +711,7 @@ namespace IxriRia
                                     Call();
                                     isCalled = true;
                                     isPutted = false;
-                                    endP.Text = usercov + " Trades done";
+                                    endP.Text = tradeCount + " Trades done";
                                     TradeStat.ForeColor = Color.DarkCyan;
 
                                 }
@@ -721,12 +721,12 @@ namespace IxriRia
                                     Call();
                                     isCalled = true;
                                     isPutted = false;
-                                    endP.Text = usercov + " Trades done";
+                                    endP.Text = tradeCount + " Trades done";
                                     TradeStat.ForeColor = Color.DarkCyan;
                                 }
                                 TradeStat.Text = "Waiting result";
                             }
-                            if (i == usercov - 1)
+                            if (i == tradeCount - 1)
                             {
                                 break;
                             }
