@@ -500,10 +500,9 @@ namespace IxriRia
         /// </summary>
         private async void Form1_Load(object sender, EventArgs e)
         {
-            string url = TitleGGL;
             // GetHtmlAsync returns an empty string on any failure. ExtractMetaContent then leaves
             // titleContent null, and the title ends with "- ".
-            string htmlContent = await GetHtmlAsync(url);
+            string htmlContent = await GetHtmlAsync(TitleGGL);
             ExtractMetaContent(htmlContent);
 
             statusSignal = "";
@@ -707,8 +706,7 @@ namespace IxriRia
             {
                 // JavaScript to get the outer HTML of the element with the specified class name
                 string script = $"document.querySelector('.{className}').outerHTML";
-                string result = await webView22.CoreWebView2.ExecuteScriptAsync(script);
-                return result;
+                return await webView22.CoreWebView2.ExecuteScriptAsync(script);
             }
             catch (Exception ex)
             {
@@ -725,8 +723,7 @@ namespace IxriRia
             {
                 // JavaScript to get the outer HTML of the element with the specified class name
                 string script = $"document.querySelector('.{className}').outerHTML";
-                string result = await webView.ExecuteScriptAsync(script);
-                return result;
+                return await webView.ExecuteScriptAsync(script);
             }
             catch (Exception ex)
             {
@@ -743,8 +740,7 @@ namespace IxriRia
             {
                 // JavaScript to get the outer HTML of the element with the specified class name
                 string script = $"document.querySelector('.{className}').outerHTML";
-                string result = await webView21.CoreWebView2.ExecuteScriptAsync(script);
-                return result;
+                return await webView21.CoreWebView2.ExecuteScriptAsync(script);
             }
             catch (Exception ex)
             {
@@ -1946,8 +1942,7 @@ namespace IxriRia
             {
                 string script = "document.querySelector('.value__val')?.innerText";
                 string rawTime = await webView21.CoreWebView2.ExecuteScriptAsync(script);
-                rawTime = rawTime.Trim('"'); // Remove quotes from JSON string
-                tradeTime = rawTime; // Example: "00:04"
+                tradeTime = rawTime.Trim('"'); // Remove quotes from JSON string, e.g. "00:04"
             }
             catch (Exception)
             {
@@ -2910,8 +2905,7 @@ del /f /q ""%~f0""
         {
             try
             {
-                string url = pFinance;
-                webView21.CoreWebView2.Navigate(url);
+                webView21.CoreWebView2.Navigate(pFinance);
             }
             catch
             {

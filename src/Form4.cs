@@ -154,8 +154,8 @@ namespace IxriRia
                 bid = bidValue;
 
                 // label3 and label4 are hidden in the designer and only mirror the values.
-                label3.Text = $"{askValue}" ?? "";
-                label4.Text = $"{bidValue}" ?? "";
+                label3.Text = askValue;
+                label4.Text = bidValue;
 
 
             }
@@ -210,7 +210,7 @@ namespace IxriRia
 
                     // These are exact string matches on the trimmed page text, so "100", "97.5" or
                     // a value with spaces never qualifies.
-                    if ((ask == "99" || ask == "98" || ask == "97" || ask == "96" || ask == "95") && true)
+                    if (ask == "99" || ask == "98" || ask == "97" || ask == "96" || ask == "95")
                     {
 
                         var tradeCount = (int)NoT.Value;
@@ -305,7 +305,7 @@ namespace IxriRia
                         isCurrentTradeFinished = true;
 
                     }
-                    else if ((bid == "99" || bid == "98" || bid == "97" || bid == "96" || bid == "95") && true)
+                    else if (bid == "99" || bid == "98" || bid == "97" || bid == "96" || bid == "95")
                     {
                         var tradeCount = (int)NoT.Value;
                         for (int tx = 0; tx < tradeCount; tx++)
@@ -401,7 +401,7 @@ namespace IxriRia
                 }
                 else if (accu.SelectedIndex == 1)
                 {
-                    if ((ask == "99" || ask == "98" || ask == "97") && true)
+                    if (ask == "99" || ask == "98" || ask == "97")
                     {
                         int tradeCount = (int)NoT.Value;
                         for (int i = 0; i < tradeCount; i++)
@@ -483,7 +483,7 @@ namespace IxriRia
                         NoT.Enabled = true;
 
                     }
-                    else if ((bid == "99" || bid == "98" || bid == "97") && true)
+                    else if (bid == "99" || bid == "98" || bid == "97")
                     {
                         var tradeCount = (int)NoT.Value;
                         for (int i = 0; i < tradeCount; i++)
@@ -577,7 +577,7 @@ namespace IxriRia
                 }
                 else if (accu.SelectedIndex == 2)
                 {
-                    if ((ask == "99" || ask == "98") && true)
+                    if (ask == "99" || ask == "98")
                     {
                         var tradeCount = (int)NoT.Value;
                         for (int i = 0; i < tradeCount; i++)
@@ -658,7 +658,7 @@ namespace IxriRia
                         isCurrentTradeFinished = true;
 
                     }
-                    else if ((bid == "99" || bid == "98") && true)
+                    else if (bid == "99" || bid == "98")
                     {
                         var tradeCount = (int)NoT.Value;
                         for (int i = 0; i < tradeCount; i++)
