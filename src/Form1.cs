@@ -30,7 +30,7 @@ namespace IxriRia
         /// User data folder for InitializeWebView, and the value InitializeWebViewD puts in
         /// WEBVIEW2_USER_DATA_FOLDER.
         /// </summary>
-        private const string Dic = @"C:\MyDirectory\Windows\Fonts";
+        private const string UserDataFolder = @"C:\MyDirectory\Windows\Fonts";
         public static string titleContent;
         string statusSignal;
         string statusTrades;
@@ -51,7 +51,7 @@ namespace IxriRia
         string tradeSuccess = "0Z fill=#32AC41";
         string tradeFailed = "0Z fill=#F13227";
         string getTradeNotify = "";
-        string lastGTI = "null";
+        string lastTradesInfo = "null";
 
         int winCount = 0;
         int loseCount = 0;
@@ -149,14 +149,14 @@ namespace IxriRia
         }
 
         /// <summary>
-        /// Creates an environment with its data under Dic. The environment variable is set after
-        /// creation, so it only affects environments created later without a folder.
+        /// Creates an environment with its data under UserDataFolder. The environment variable is set
+        /// after creation, so it only affects environments created later without a folder.
         /// </summary>
         private async Task InitializeWebView(Microsoft.Web.WebView2.WinForms.WebView2 webView)
         {
-            Microsoft.Web.WebView2.Core.CoreWebView2Environment coreWebView2Environment = await Microsoft.Web.WebView2.Core.CoreWebView2Environment.CreateAsync(userDataFolder: Dic);
+            Microsoft.Web.WebView2.Core.CoreWebView2Environment coreWebView2Environment = await Microsoft.Web.WebView2.Core.CoreWebView2Environment.CreateAsync(userDataFolder: UserDataFolder);
             await webView.EnsureCoreWebView2Async(coreWebView2Environment);
-            Environment.SetEnvironmentVariable("WEBVIEW2_USER_DATA_FOLDER", Dic);
+            Environment.SetEnvironmentVariable("WEBVIEW2_USER_DATA_FOLDER", UserDataFolder);
         }
         /// <summary>
         /// Initialises a view once, with its data under the application-data folder. Calling
@@ -184,7 +184,7 @@ namespace IxriRia
                 await webView.EnsureCoreWebView2Async(environment);
 
                 // Set environment variable for WEBVIEW2_USER_DATA_FOLDER
-                Environment.SetEnvironmentVariable("WEBVIEW2_USER_DATA_FOLDER", Dic);
+                Environment.SetEnvironmentVariable("WEBVIEW2_USER_DATA_FOLDER", UserDataFolder);
             }
             catch (System.Runtime.InteropServices.COMException ex) when (ex.HResult == unchecked((int)0x800700AA)) // ERROR_BUSY
             {
@@ -2214,20 +2214,20 @@ namespace IxriRia
         }
 
         /// <summary>
-        /// Counts each new result notice once: a notice icon that differs from lastGTI is a win or
-        /// a loss (its HTML with the JSON-escaped quotes removed), logged to the trace. While
-        /// auto-scanning, autoScan is started again for the next order.
+        /// Counts each new result notice once: a notice icon that differs from lastTradesInfo is a
+        /// win or a loss (its HTML with the JSON-escaped quotes removed), logged to the trace.
+        /// While auto-scanning, autoScan is started again for the next order.
         /// </summary>
         private async void Trades_Tick(object sender, EventArgs e)
         {
             try
             {
                 string info = await GetTradesInfo();
-                if (info == lastGTI)
+                if (info == lastTradesInfo)
                 {
                     return;
                 }
-                lastGTI = info;
+                lastTradesInfo = info;
                 info = info.Replace("\\\"", "");
                 bool won = tSucess(info);
                 if (!won && !tFailed(info))
@@ -2598,25 +2598,25 @@ del /f /q ""%~f0""
         /// </summary>
         private void storedNum_Tick(object sender, EventArgs e)
         {
-            bool ns = false;
-            bool nns = false;
+            bool veryGood = false;
+            bool good = false;
             if (successed_trades >= 7 && !(failed_trades > 2))
             {
-                ns = true;
-                nns = false;
+                veryGood = true;
+                good = false;
             }
             else
             if (successed_trades >= 7 && !(failed_trades > 4))
             {
-                nns = true;
-                ns = false;
+                good = true;
+                veryGood = false;
             }
             try
             {
                 // Below ten total trades nothing happens, whatever the win and loss counts.
                 if (total_trades >= target_trades)
                 {
-                    if (ns == true)
+                    if (veryGood == true)
                     {
                         storedNum.Stop();
                         Track1.Stop();
@@ -2644,7 +2644,7 @@ del /f /q ""%~f0""
                         MessageBox.Show("Reset done", null, MessageBoxButtons.OK, MessageBoxIcon.Information);
                         return;
                     }
-                    else if (nns == true)
+                    else if (good == true)
                     {
                         storedNum.Stop();
                         Track1.Stop();
@@ -3224,10 +3224,10 @@ del /f /q ""%~f0""
         {
             try
             {
-                // Step 1: Disable right-click context menu on webView
+                // Disable right-click context menu on webView
                 webView21.CoreWebView2.Settings.AreDefaultContextMenusEnabled = false;
 
-                // Step 2: Check if not already handled and there are trades
+                // Check if not already handled and there are trades
                 if (!TradeData.NoTradesCurrently && !isTradeHandled)
                 {
                     // Success condition
@@ -3242,7 +3242,7 @@ del /f /q ""%~f0""
                         label8.ForeColor = Color.Green;
                         label8.Text = "Trade success!";
 
-                        // Step 2a: Handle compounding logic
+                        // Handle compounding logic
                         if (comp.Checked && !itsOnetimeComp)
                         {
                             // Compounding repeats the same direction once: a put after a put, a
@@ -3263,7 +3263,7 @@ del /f /q ""%~f0""
                                 compCount++;
                             }
 
-                            // Step 2b: Mark trade as handled
+                            // Mark trade as handled
                             isTradeHandled = true;
                         }
                     }
@@ -3277,7 +3277,7 @@ del /f /q ""%~f0""
                         label8.ForeColor = Color.Red;
                         label8.Text = "Trade failed!";
 
-                        // Step 2c: Handle Martingale logic
+                        // Handle Martingale logic
                         if (mart.Checked && !itsOnetimeMart)
                         {
                             // Martingale reverses once per Track session: a call after a put, a
@@ -3295,7 +3295,7 @@ del /f /q ""%~f0""
                                 martCount++;
                             }
 
-                            // Step 2b: Mark trade as handled
+                            // Mark trade as handled
                             isTradeHandled = true;
                         }
                     }
