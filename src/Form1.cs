@@ -83,7 +83,7 @@ namespace IxriRia
         /// Last sentiment value that placed an order. null means none yet, so any in-band value can
         /// trigger.
         /// </summary>
-        System.Nullable<int> previousNumber = null;
+        int? previousNumber = null;
         int d_scan_first;
         int d_scan_second;
         int ott;
